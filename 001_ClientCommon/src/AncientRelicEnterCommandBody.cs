@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Carries no parameters beyond the base command body.
+	/// </summary>
+	public class AncientRelicEnterCommandBody : CommandBody
+	{
+	}
+}

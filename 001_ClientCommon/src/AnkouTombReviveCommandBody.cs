@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Has no payload beyond what the base command writes.
+    /// </summary>
+    public class AnkouTombReviveCommandBody : CommandBody
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Adds no fields to the base reply.
+    /// </summary>
+    public class ArtifactEquipResponseBody : ResponseBody
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Adds no fields; only the base CommandBody contents go on the wire.
+    /// </summary>
+    public class ArtifactRoomAdvancedSweepCommandBody : CommandBody
+    {
+        public ArtifactRoomAdvancedSweepCommandBody()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Carries only what the base reply writes.
+    /// </summary>
+    public class AutomaticHpPotionUseSetResponseBody : ResponseBody
+    {
+    }
+}

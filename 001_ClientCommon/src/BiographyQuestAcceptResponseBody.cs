@@ -1,0 +1,12 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Declares no fields of its own, so only ResponseBody contributes to the reply.
+	/// </summary>
+	public class BiographyQuestAcceptResponseBody : ResponseBody
+	{
+		public BiographyQuestAcceptResponseBody()
+		{
+		}
+	}
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Adds no fields to the client event base body.
+    /// </summary>
+    public class CEBMountGetOffEventBody : CEBClientEventBody
+    {
+    }
+}

@@ -1,0 +1,11 @@
+using ProtocolDotNet;
+
+namespace ClientCommon
+{
+	/// <summary>
+	/// Adds no fields, so only base-class data is written and read.
+	/// </summary>
+	public class CEBReturnScrollUseCancelEventBody : CEBClientEventBody
+	{
+	}
+}

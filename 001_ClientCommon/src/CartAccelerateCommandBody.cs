@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// No fields of its own; only base command data is sent.
+    /// </summary>
+    public class CartAccelerateCommandBody : CommandBody
+    {
+    }
+}

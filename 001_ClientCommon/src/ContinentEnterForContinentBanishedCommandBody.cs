@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Empty request body; nothing beyond the base type is serialized.
+    /// </summary>
+    public class ContinentEnterForContinentBanishedCommandBody : CommandBody
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Adds nothing to the base command body.
+	/// </summary>
+	public class ContinentExitForGuildArmageddonEnterCommandBody : CommandBody
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Adds nothing to the base reply, so only base fields are carried.
+    /// </summary>
+    public class ContinentExitForGuildDimensionCrackEnterResponseBody : ResponseBody
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ClientCommon {
+  /// <summary>
+  /// No extra data, so only the base response is serialized.
+  /// </summary>
+  public class ContinentExitForOctagonEnterResponseBody : ResponseBody {
+    // 없음
+  }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Adds nothing to the base reply's fields.
+    /// </summary>
+    public class ContinentExitForRevivalTutorialDungeonEnterResponseBody : ResponseBody
+    {
+    }
+}

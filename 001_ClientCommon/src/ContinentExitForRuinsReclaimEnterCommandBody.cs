@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// No own fields; only the base command body goes out.
+	/// </summary>
+	public class ContinentExitForRuinsReclaimEnterCommandBody : CommandBody
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// No payload beyond what the base command body writes.
+	/// </summary>
+	public class ContinentSaftyReviveCommandBody : CommandBody
+	{
+	}
+}

@@ -1,0 +1,7 @@
+namespace ClientCommon {
+    /// <summary>
+    /// This reply adds no fields of its own beyond ResponseBody.
+    /// </summary>
+    public class CostumeEquipResponseBody : ResponseBody { }
+
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Carries no fields. The command type alone identifies the request.
+	/// </summary>
+	public class CreatureCardLuckyShopTutorialPickCommandBody : CommandBody
+	{
+	}
+}

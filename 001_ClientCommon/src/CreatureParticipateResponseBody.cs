@@ -1,0 +1,6 @@
+namespace ClientCommon {
+	/// <summary>
+	/// This reply adds no fields of its own beyond ResponseBody.
+	/// </summary>
+	public class CreatureParticipateResponseBody : ResponseBody { }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Has no fields of its own, so the request is just the CommandBody part.
+    /// </summary>
+    public class CursedDockMatchingTeamPromoteCommandBody : CommandBody
+    {
+    }
+}

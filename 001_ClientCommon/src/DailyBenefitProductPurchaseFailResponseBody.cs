@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Response with no fields beyond the base response body.
+    /// </summary>
+    public class DailyBenefitProductPurchaseFailResponseBody : ResponseBody
+    {
+    }
+}

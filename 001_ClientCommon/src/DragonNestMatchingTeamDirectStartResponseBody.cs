@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// No extra fields; serialization is entirely the inherited ResponseBody behaviour.
+    /// </summary>
+    public class DragonNestMatchingTeamDirectStartResponseBody : ResponseBody
+    {
+    }
+}

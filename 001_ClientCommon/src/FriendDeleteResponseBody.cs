@@ -1,0 +1,11 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// 
+	/// 친구 삭제 응답
+	/// 
+	/// </summary>
+	public class FriendDeleteResponseBody : ResponseBody
+	{
+	}//public class FriendDeleteResponseBody : ResponseBody
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// No fields of its own; only the base command data goes out.
+    /// </summary>
+    public class GuildArmageddonGuildParticipationRewardReceiveCommandBody : CommandBody
+    {
+    }
+}

@@ -1,0 +1,12 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Adds no fields; it serializes exactly as the base CommandBody does.
+    /// </summary>
+    public class GuildDimensionCrackAbandonCommandBody : CommandBody
+    {
+        public GuildDimensionCrackAbandonCommandBody()
+        {
+        }
+    }
+}

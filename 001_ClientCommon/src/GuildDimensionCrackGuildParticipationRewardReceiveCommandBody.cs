@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// No extra fields; serialization is entirely the inherited CommandBody behaviour.
+    /// </summary>
+    public class GuildDimensionCrackGuildParticipationRewardReceiveCommandBody : CommandBody
+    {
+    }
+}

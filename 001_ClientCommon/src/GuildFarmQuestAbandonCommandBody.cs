@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Carries no fields.
+	/// </summary>
+	public class GuildFarmQuestAbandonCommandBody : CommandBody
+	{
+	}
+}

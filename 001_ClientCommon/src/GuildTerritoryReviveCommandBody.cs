@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Empty request; serialization is left to the base type.
+    /// </summary>
+    public class GuildTerritoryReviveCommandBody : CommandBody
+    {
+    }
+}

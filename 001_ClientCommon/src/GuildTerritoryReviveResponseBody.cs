@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// No extra fields; only what ResponseBody itself serializes is sent.
+    /// </summary>
+    public class GuildTerritoryReviveResponseBody : ResponseBody
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// No fields of its own; the payload is only base data.
+    /// </summary>
+    public class HolyWarQuestAcceptCommandBody : CommandBody
+    {
+    }
+}

@@ -1,0 +1,9 @@
+using ClientCommon;
+
+namespace ClientCommon {
+    /// <summary>
+    /// Request with no payload; the command type alone triggers a quality pick.
+    /// </summary>
+    public class MainGearLuckyShopQualityPickCommandBody : CommandBody {
+    }
+}

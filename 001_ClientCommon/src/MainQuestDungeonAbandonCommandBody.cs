@@ -1,0 +1,5 @@
+namespace ClientCommon
+{
+	/// <summary>メインクエストダンジョン放棄</summary>
+	public class MainQuestDungeonAbandonCommandBody : CommandBody { }
+}

@@ -1,0 +1,10 @@
+namespace ClientCommon {
+	/// <summary>
+	/// Sends no fields; only the base command data is written and read.
+	/// </summary>
+	public class NationGuildRankingCommandBody : CommandBody {
+		// Constructor
+		public NationGuildRankingCommandBody() {
+		}
+	}
+}

@@ -1,0 +1,12 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Carries no fields of its own beyond what CommandBody writes.
+    /// </summary>
+    public class OsirisRoomEnterCommandBody : CommandBody
+    {
+        public OsirisRoomEnterCommandBody()
+        {
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// 용맹 진입
+    /// </summary>
+    public class ProofOfValorEnterCommandBody : CommandBody
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// 용맹
+    /// </summary>
+    public class ProofOfValorSweepCommandBody : CommandBody
+    {
+    }
+}

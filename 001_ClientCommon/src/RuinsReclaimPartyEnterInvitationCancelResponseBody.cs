@@ -1,0 +1,12 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Carries no fields of its own beyond what ResponseBody writes.
+    /// </summary>
+    public class RuinsReclaimPartyEnterInvitationCancelResponseBody : ResponseBody
+    {
+        public RuinsReclaimPartyEnterInvitationCancelResponseBody()
+        {
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ClientCommon {
+    /// <summary>
+    /// Has no fields of its own; only the base body is sent.
+    /// </summary>
+    public class SEBMainQuestMysteryBoxExercisePickCanceledEventBody : SEBServerEventBody {
+    }
+}

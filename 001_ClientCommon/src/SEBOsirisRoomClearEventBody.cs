@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Carries no fields; the body's type alone signals the clear.
+    /// </summary>
+    public class SEBOsirisRoomClearEventBody : SEBServerEventBody
+    {
+    }
+}

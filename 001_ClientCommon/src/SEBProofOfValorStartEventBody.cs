@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Carries no fields of its own, only the base event body.
+	/// </summary>
+	public class SEBProofOfValorStartEventBody : SEBServerEventBody
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Carries no fields; the event type alone signals the cancel.
+	/// </summary>
+	public class SEBRuinsReclaimMonsterTransformationCancelObjectInteractionCancelEventBody : SEBServerEventBody
+	{
+	}
+}

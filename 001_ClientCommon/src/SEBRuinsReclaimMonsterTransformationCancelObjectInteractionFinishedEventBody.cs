@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Adds no fields, so this event carries only what the base body writes.
+    /// </summary>
+    public class SEBRuinsReclaimMonsterTransformationCancelObjectInteractionFinishedEventBody : SEBServerEventBody
+    {
+    }
+}

@@ -1,0 +1,24 @@
+namespace ClientCommon
+{
+    public class SEBSecretChamberMatchingTeamMemberExitEventBody : SEBServerEventBody
+    {
+        public System.Guid memberId;
+
+        /// <summary>
+        /// The base body fields go first, then the member Guid read back by ReadGuid.
+        /// </summary>
+        public override void Serialize(PacketWriter writer)
+        {
+            base.Serialize(writer);
+
+            writer.Write(this.memberId);
+        }
+
+        public override void Deserialize(PacketReader reader)
+        {
+            base.Deserialize(reader);
+
+            this.memberId = reader.ReadGuid();
+        }
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Carries no fields; the event type alone signals that the invitation finished.
+    /// </summary>
+    public class SEBSecretChamberMatchingTeamPartyEnterInvitationFinishedEventBody : SEBServerEventBody
+    {
+    }
+}

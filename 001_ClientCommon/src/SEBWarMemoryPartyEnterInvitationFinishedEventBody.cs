@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Carries no fields; the event type alone signals the end.
+	/// </summary>
+	public class SEBWarMemoryPartyEnterInvitationFinishedEventBody : SEBServerEventBody
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// 비밀의 방 퇴장 커맨드.
+    /// </summary>
+    public class SecretChamberExitCommandBody : CommandBody
+    {
+    }
+}

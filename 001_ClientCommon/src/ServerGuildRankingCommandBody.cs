@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Has no fields of its own, so only the CommandBody part goes on the wire.
+    /// </summary>
+    public class ServerGuildRankingCommandBody : CommandBody
+    {
+    }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// Command with no fields beyond the base command body.
+    /// </summary>
+    public class UndergroundMazePortalExitCommandBody : CommandBody
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace ClientCommon {
+  /// <summary>
+  /// Carries nothing beyond the base command fields on the wire.
+  /// </summary>
+  public class WarMemoryPartyEnterInvitationMemberAcceptCommandBody : CommandBody {
+    // 없음
+  }
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Empty body: the command carries no parameters.
+	/// </summary>
+	public class WarMemoryPartyEnterInvitationMemberRejectCommandBody : CommandBody
+	{
+	}
+}

@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	/// <summary>
+	/// Empty body: only base response data is returned.
+	/// </summary>
+	public class WarMemoryPartyEnterInvitationMemberRejectResponseBody : ResponseBody
+	{
+	}
+}
