@@ -1,0 +1,6 @@
+namespace ClientCommon
+{
+    public class PDBossAnnihilationRanking : PDPacketData
+    {
+    }
+}

@@ -1,0 +1,37 @@
+namespace ClientCommon
+{
+    /// <summary>
+    /// An exchange product, tagged with an int code that picks its subclass.
+    /// </summary>
+    public abstract class PDExchangeProduct : PDPacketData
+    {
+        public abstract int type { get; }
+
+        public override void Serialize(PacketWriter writer)
+        {
+            base.Serialize(writer);
+            // The tag is not read back by Deserialize: the reader takes it first to pick the
+            // subclass through Create.
+            writer.Write(type);
+        }
+
+        public override void Deserialize(PacketReader reader)
+        {
+            base.Deserialize(reader);
+        }
+
+        /// <summary>
+        /// Unknown tags give null.
+        /// </summary>
+        public static PDExchangeProduct Create(int nType)
+        {
+            switch (nType)
+            {
+                case 2:
+                    return new PDExchangeItem();
+            }
+
+            return null;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ClientCommon
+{
+    public class PDFullHeroSubGear : PDPacketData
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ClientCommon
+{
+    public class PDGuildArmageddonMiddleBossMonsterInstance : PDMonsterInstance
+    {
+        public override MonsterInstanceType type
+        {
+            get { return MonsterInstanceType.GuildArmageddonMiddleBossMonster; }
+        }
+    }
+}

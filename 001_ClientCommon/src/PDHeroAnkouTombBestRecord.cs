@@ -1,0 +1,6 @@
+namespace ClientCommon
+{
+    public class PDHeroAnkouTombBestRecord : PDPacketData
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ClientCommon
+{
+    public class PDHeroCursedDockExceptionalReward : PDHeroExceptionalReward
+    {
+        public override DungeonContentType dungeonContentType
+        {
+            get { return DungeonContentType.CursedDock; }
+        }
+    }
+}

@@ -1,0 +1,10 @@
+namespace ClientCommon
+{
+    public class PDHeroRuinsReclaimExceptionalReward : PDHeroExceptionalReward
+    {
+        public override DungeonContentType dungeonContentType
+        {
+            get { return DungeonContentType.RuinsReclaim; }
+        }
+    }
+}

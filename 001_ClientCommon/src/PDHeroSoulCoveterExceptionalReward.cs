@@ -1,0 +1,10 @@
+namespace ClientCommon
+{
+    public class PDHeroSoulCoveterExceptionalReward : PDHeroExceptionalReward
+    {
+        public override DungeonContentType dungeonContentType
+        {
+            get { return DungeonContentType.SoulCoveter; }
+        }
+    }
+}

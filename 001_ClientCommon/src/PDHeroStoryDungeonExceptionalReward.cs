@@ -1,0 +1,10 @@
+namespace ClientCommon
+{
+    public class PDHeroStoryDungeonExceptionalReward : PDHeroExceptionalReward
+    {
+        public override DungeonContentType dungeonContentType
+        {
+            get { return DungeonContentType.StoryDungeon; }
+        }
+    }
+}

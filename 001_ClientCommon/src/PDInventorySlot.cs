@@ -1,0 +1,6 @@
+namespace ClientCommon
+{
+    public class PDInventorySlot : PDPacketData
+    {
+    }
+}

@@ -1,0 +1,10 @@
+namespace ClientCommon
+{
+    public class PDOctagonMonsterInstance : PDMonsterInstance
+    {
+        public override MonsterInstanceType type
+        {
+            get { return MonsterInstanceType.OctagonMonster; }
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace ClientCommon
+{
+    public abstract class PDSystemMessage : PDPacketData
+    {
+        public abstract int id { get; }
+    }
+}

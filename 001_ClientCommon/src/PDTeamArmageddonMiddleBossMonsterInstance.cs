@@ -1,0 +1,10 @@
+namespace ClientCommon
+{
+    public class PDTeamArmageddonMiddleBossMonsterInstance : PDMonsterInstance
+    {
+        public override MonsterInstanceType type
+        {
+            get { return MonsterInstanceType.TeamArmageddonMiddleBossMonster; }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ClientCommon
+{
+    public class PDTeamDimensionCrackMember : PDPacketData
+    {
+    }
+}

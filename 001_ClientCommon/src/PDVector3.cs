@@ -1,0 +1,9 @@
+namespace ClientCommon
+{
+	public struct PDVector3
+	{
+		public float x;
+		public float y;
+		public float z;
+	}
+}

@@ -1,0 +1,7 @@
+namespace ClientCommon
+{
+    public abstract class PDWarehouseObject : PDPacketData
+    {
+        public abstract int type { get; }
+    }
+}
