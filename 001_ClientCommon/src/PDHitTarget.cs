@@ -15,11 +15,6 @@ namespace ClientCommon
             writer.Write(type);
         }
 
-        public override void Deserialize(PacketReader reader)
-        {
-            base.Deserialize(reader);
-        }
-
         /// <summary>
         /// Unknown tags give null.
         /// </summary>

@@ -15,11 +15,6 @@ namespace ClientCommon
 			writer.WriteEnumInt(type);
 		}
 
-		public override void Deserialize(PacketReader reader)
-		{
-			base.Deserialize(reader);
-		}
-
 		/// <summary>
 		/// Types without a subclass, and unknown values, give null.
 		/// </summary>
