@@ -166,6 +166,26 @@ public class WireTests
 	}
 
 	[Fact]
+	public void MailAttachmentsKeepTheirGearAndItemFields()
+	{
+		var stream = new MemoryStream();
+		new PacketWriter(stream).Write(new PDMail
+		{
+			title = "gear", content = "",
+			attachments = new[]
+			{
+				new PDMailAttachment { mainGearId = 33, mainGearOwned = true, mainGearBlessed = true, itemId = 5 },
+				new PDMailAttachment { itemId = 7, itemCount = 2, itemOwned = true },
+			},
+		});
+		stream.Position = 0;
+		PDMailAttachment[] attachments = new PacketReader(stream).ReadPDPacketData<PDMail>().attachments;
+		Assert.Equal(stream.Length, stream.Position);
+		Assert.Equal((33, true, true, 5), (attachments[0].mainGearId, attachments[0].mainGearOwned, attachments[0].mainGearBlessed, attachments[0].itemId));
+		Assert.Equal((0, false, 7, 2, true), (attachments[1].mainGearId, attachments[1].mainGearBlessed, attachments[1].itemId, attachments[1].itemCount, attachments[1].itemOwned));
+	}
+
+	[Fact]
 	public void EveryBodyReadsBackExactlyTheBytesItWrote()
 	{
 		Type[] bodies = typeof(Body).Assembly.GetTypes().Where(t => t.IsSubclassOf(typeof(Body)) && !t.IsAbstract).ToArray();

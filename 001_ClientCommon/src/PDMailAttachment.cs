@@ -29,6 +29,7 @@ namespace ClientCommon
             writer.Write(this.type);
             writer.Write(this.mainGearId);
             writer.Write(this.mainGearOwned);
+            writer.Write(this.mainGearBlessed);
             writer.Write(this.itemId);
             writer.Write(this.itemCount);
             writer.Write(this.itemOwned);
@@ -43,6 +44,7 @@ namespace ClientCommon
             this.type = reader.ReadInt32();
             this.mainGearId = reader.ReadInt32();
             this.mainGearOwned = reader.ReadBoolean();
+            this.mainGearBlessed = reader.ReadBoolean();
             this.itemId = reader.ReadInt32();
             this.itemCount = reader.ReadInt32();
             this.itemOwned = reader.ReadBoolean();
