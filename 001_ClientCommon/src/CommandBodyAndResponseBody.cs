@@ -10,7 +10,7 @@ namespace ClientCommon
 			// these two calls must stay paired.
 			base.Serialize(writer);
 			
-			writer.Write((System.Int32)this.npcId);
+			writer.Write(this.npcId);
 		}
 		
 		public override void Deserialize(PacketReader reader)
@@ -53,16 +53,16 @@ namespace ClientCommon
 		{
 			base.Serialize(writer);
 			
-			writer.Write((System.DateTime)this.date);
-			writer.Write((System.Int64)this.gold);
-			writer.Write((System.Int32)this.ownDia);
-			writer.Write((System.Int32)this.unOwnDia);
-			writer.Write((System.Int64)this.acquiredExp);
-			writer.Write((System.Int32)this.level);
-			writer.Write((System.Int64)this.exp);
-			writer.Write((System.Int32)this.acquiredExploitPoint);
-			writer.Write((System.Int32)this.exploitPoint);
-			writer.Write((System.Int32)this.dailyExploitPoint);
+			writer.Write(this.date);
+			writer.Write(this.gold);
+			writer.Write(this.ownDia);
+			writer.Write(this.unOwnDia);
+			writer.Write(this.acquiredExp);
+			writer.Write(this.level);
+			writer.Write(this.exp);
+			writer.Write(this.acquiredExploitPoint);
+			writer.Write(this.exploitPoint);
+			writer.Write(this.dailyExploitPoint);
 		}
 		
 		public override void Deserialize(PacketReader reader)
@@ -91,10 +91,10 @@ namespace ClientCommon
 		{
 			base.Serialize(writer);
 			
-			writer.Write((System.Int32)this.potionAttrAdditionalCount);
+			writer.Write(this.potionAttrAdditionalCount);
 			// This overload writes a presence flag, so a null slot is sent as a flag alone instead
 			// of throwing.
-			writer.Write((PDPacketData)this.changedInventorySlot);
+			writer.Write(this.changedInventorySlot);
 		}
 		
 		public override void Deserialize(PacketReader reader)
@@ -121,8 +121,8 @@ namespace ClientCommon
 			
 			// A null array and an empty array are encoded differently and stay distinct after the
 			// round trip. Results must come before the slots to match Deserialize.
-			writer.Write((PDPacketData[])this.results);
-			writer.Write((PDPacketData[])this.changedInventorySlots);
+			writer.Write(this.results);
+			writer.Write(this.changedInventorySlots);
 		}
 		
 		public override void Deserialize(PacketReader reader)
@@ -142,7 +142,7 @@ namespace ClientCommon
 		{
 			base.Serialize(writer);
 			
-			writer.Write((System.Int32)this.npcId);
+			writer.Write(this.npcId);
 		}
 		
 		public override void Deserialize(PacketReader reader)

@@ -27,14 +27,14 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((DateTime)this.date);
-			writer.Write((Int32)this.freePickCount);
-			writer.Write((Single)this.freePickRemainingTime);
-			writer.Write((Int64)this.gold);
-			writer.Write((Int64)this.maxGold);
+			writer.Write(this.date);
+			writer.Write(this.freePickCount);
+			writer.Write(this.freePickRemainingTime);
+			writer.Write(this.gold);
+			writer.Write(this.maxGold);
 			// Array of packet data; the reader rebuilds it as PDInventorySlot entries.
-			writer.Write((PDPacketData[])this.changedInventorySlots);
-			writer.Write((PDPacketData)this.pickResult);
+			writer.Write(this.changedInventorySlots);
+			writer.Write(this.pickResult);
 
 		}
 

@@ -33,7 +33,7 @@ namespace ClientCommon
             writer.Write(this.luckyShopMileage);
 
             // Only the changed inventory slots are sent, not the full inventory.
-            writer.Write((PDPacketData[])changedInventorySlots);
+            writer.Write(changedInventorySlots);
 
             // pickResult is the last field; Deserialize reads it through the lucky-shop
             // pick-result reader as PDCreatureLuckyShopPickResult.

@@ -22,7 +22,7 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Boolean)this.isTeamCreation);
+			writer.Write(this.isTeamCreation);
 
 		}
 

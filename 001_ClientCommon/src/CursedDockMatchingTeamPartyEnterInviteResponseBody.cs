@@ -21,8 +21,8 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((PDPacketData[])this.members);
-			writer.Write((Single)this.remainingTime);
+			writer.Write(this.members);
+			writer.Write(this.remainingTime);
 
 		}
 

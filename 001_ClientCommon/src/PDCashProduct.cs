@@ -33,21 +33,21 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Int32)this.productId);
-			writer.Write((String)this.nameKey);
-			writer.Write((String)this.inAppProductKey);
-			writer.Write((String)this.imageName);
-			writer.Write((Int32)this.type);
-			writer.Write((Int32)this.unOwnDia);
-			writer.Write((Int32)this.itemId);
-			writer.Write((Boolean)this.itemOwned);
-			writer.Write((Int32)this.itemCount);
-			writer.Write((Int32)this.firstPurchaseOwnDia);
-			writer.Write((Int32)this.sortNo);
-			writer.Write((Int32)this.shopId);
+			writer.Write(this.productId);
+			writer.Write(this.nameKey);
+			writer.Write(this.inAppProductKey);
+			writer.Write(this.imageName);
+			writer.Write(this.type);
+			writer.Write(this.unOwnDia);
+			writer.Write(this.itemId);
+			writer.Write(this.itemOwned);
+			writer.Write(this.itemCount);
+			writer.Write(this.firstPurchaseOwnDia);
+			writer.Write(this.sortNo);
+			writer.Write(this.shopId);
 			// The event is optional, so this write must accept a null value and the reader must
 			// give it back as absent.
-			writer.Write((PDPacketData)this.cashProductEvent);
+			writer.Write(this.cashProductEvent);
 
 		}
 

@@ -26,7 +26,7 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Int32)this.teamId);
+			writer.Write(this.teamId);
 
 		}
 

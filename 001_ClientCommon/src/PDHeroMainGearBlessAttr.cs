@@ -18,8 +18,8 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Int32)this.attrId);
-			writer.Write((Int32)this.attrValue);
+			writer.Write(this.attrId);
+			writer.Write(this.attrValue);
 
 		}
 

@@ -20,10 +20,10 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Guid)this.heroId);
-			writer.Write((String)this.name);
-			writer.Write((Int32)this.point);
-			writer.Write((Int64)this.pointUpdateTimeTicks);
+			writer.Write(this.heroId);
+			writer.Write(this.name);
+			writer.Write(this.point);
+			writer.Write(this.pointUpdateTimeTicks);
 
 		}
 

@@ -35,7 +35,7 @@ namespace ClientCommon
 
             // The array is upcast so the generic packet-data array writer handles it; the reader
             // rebuilds it as PDSpecialPackageProductReward.
-            writer.Write((PDPacketData[])this.rewards);
+            writer.Write(this.rewards);
         }
 
         public override void Deserialize(PacketReader reader)

@@ -22,10 +22,10 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Int32)this.nationId);
-			writer.Write((Guid)this.heroId);
-			writer.Write((String)this.heroName);
-			writer.Write((Int32)this.cartGrade);
+			writer.Write(this.nationId);
+			writer.Write(this.heroId);
+			writer.Write(this.heroName);
+			writer.Write(this.cartGrade);
 
 		}
 

@@ -19,9 +19,9 @@ namespace ClientCommon
 		
 		public void Write(PDVector3 value)
 		{
-			this.Write((System.Single)value.x);
-			this.Write((System.Single)value.y);
-			this.Write((System.Single)value.z);
+			this.Write(value.x);
+			this.Write(value.y);
+			this.Write(value.z);
 		}
 		
 		/// <summary>

@@ -10,7 +10,7 @@ namespace ClientCommon
     public override void Serialize(PacketWriter writer)
     {
       base.Serialize(writer);
-      writer.Write((PDPacketData) this.member);
+      writer.Write(this.member);
     }
 
     public override void Deserialize(PacketReader reader)

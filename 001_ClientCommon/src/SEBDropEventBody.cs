@@ -13,7 +13,7 @@ namespace ClientCommon
 
             // The cast to PDPacketData selects the single-object overload. It is read back with
             // ReadPDDropObject.
-            writer.Write((PDPacketData)this.dropObject);
+            writer.Write(this.dropObject);
         }
 
         public override void Deserialize(PacketReader reader) {

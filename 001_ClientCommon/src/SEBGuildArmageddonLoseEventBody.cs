@@ -26,17 +26,17 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer) {
             base.Serialize(writer);
 
-            writer.Write((PDPacketData[])this.rankings);
+            writer.Write(this.rankings);
             writer.Write(this.acquiredExp);
             writer.Write(this.level);
             writer.Write(this.exp);
             writer.Write(this.gold);
             writer.Write(this.maxGold);
-            writer.Write((PDPacketData[])this.participationBooties);
-            writer.Write((PDPacketData[])this.rankingBooties);
-            writer.Write((PDPacketData[])this.mvpBooties);
-            writer.Write((PDPacketData[])this.resultBooties);
-            writer.Write((PDPacketData[])this.changedInventorySlots);
+            writer.Write(this.participationBooties);
+            writer.Write(this.rankingBooties);
+            writer.Write(this.mvpBooties);
+            writer.Write(this.resultBooties);
+            writer.Write(this.changedInventorySlots);
         }
 
         public override void Deserialize(PacketReader reader) {

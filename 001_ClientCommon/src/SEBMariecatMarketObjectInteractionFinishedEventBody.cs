@@ -22,8 +22,8 @@ namespace ClientCommon
       writer.Write(this.acquiredExp);
       writer.Write(this.level);
       writer.Write(this.exp);
-      writer.Write((PDPacketData) this.booty);
-      writer.Write((PDPacketData[]) this.changedInventorySlots);
+      writer.Write(this.booty);
+      writer.Write(this.changedInventorySlots);
       writer.Write(this.date);
       writer.Write(this.acquisitionCount);
     }

@@ -11,7 +11,7 @@ namespace ClientCommon
     public override void Serialize(PacketWriter writer)
     {
       base.Serialize(writer);
-      writer.Write((PDPacketData) this.bossMonsterInst);
+      writer.Write(this.bossMonsterInst);
     }
 
     public override void Deserialize(PacketReader reader)

@@ -26,8 +26,8 @@ namespace ClientCommon
             writer.Write(this.exp);
             writer.Write(this.gold);
             writer.Write(this.maxGold);
-            writer.Write((PDPacketData[])this.participationBooties);
-            writer.Write((PDPacketData[])this.changedInventorySlots);
+            writer.Write(this.participationBooties);
+            writer.Write(this.changedInventorySlots);
         }
         public override void Deserialize(PacketReader reader) {
             base.Deserialize(reader);

@@ -15,7 +15,7 @@ namespace ClientCommon
             writer.Write(this.waveNo);
             // The cast picks the array overload and is a reference conversion, so no copy is made.
             // The array is read back with ReadPDMonsterInstances.
-            writer.Write((PDPacketData[])this.monsterInsts);
+            writer.Write(this.monsterInsts);
         }
 
         public override void Deserialize(PacketReader reader) {

@@ -12,7 +12,7 @@ namespace ClientCommon
     public override void Serialize(PacketWriter writer)
     {
       base.Serialize(writer);
-      writer.Write((PDPacketData[]) this.members);
+      writer.Write(this.members);
       writer.Write(this.remainingTime);
     }
 

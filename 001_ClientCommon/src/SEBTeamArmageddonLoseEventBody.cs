@@ -22,7 +22,7 @@ namespace ClientCommon
     public override void Serialize(PacketWriter writer)
     {
       base.Serialize(writer);
-      writer.Write((PDPacketData[]) this.rankings);
+      writer.Write(this.rankings);
       writer.Write(this.acquiredExp);
       writer.Write(this.level);
       writer.Write(this.exp);
@@ -30,11 +30,11 @@ namespace ClientCommon
       writer.Write(this.maxGold);
       // The four booty arrays are written with the same call, so swapping any two would go
       // undetected yet misassign rewards on read.
-      writer.Write((PDPacketData[]) this.participationBooties);
-      writer.Write((PDPacketData[]) this.rankingBooties);
-      writer.Write((PDPacketData[]) this.mvpBooties);
-      writer.Write((PDPacketData[]) this.resultBooties);
-      writer.Write((PDPacketData[]) this.changedInventorySlots);
+      writer.Write(this.participationBooties);
+      writer.Write(this.rankingBooties);
+      writer.Write(this.mvpBooties);
+      writer.Write(this.resultBooties);
+      writer.Write(this.changedInventorySlots);
       writer.Write(this.loseCount);
     }
 

@@ -24,7 +24,7 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Guid)this.teamId);
+			writer.Write(this.teamId);
 
 		}
 

@@ -27,10 +27,10 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((Guid)this.masterId);
-			writer.Write((Int32)this.matchingStatus);
-			writer.Write((Single)this.enterWaitingRemainingTime);
-			writer.Write((PDPacketData[])this.members);
+			writer.Write(this.masterId);
+			writer.Write(this.matchingStatus);
+			writer.Write(this.enterWaitingRemainingTime);
+			writer.Write(this.members);
 
 		}
 

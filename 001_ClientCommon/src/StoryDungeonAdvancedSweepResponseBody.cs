@@ -31,17 +31,17 @@ namespace ClientCommon
 		public override void Serialize(PacketWriter writer)
 		{
 			base.Serialize(writer);
-			writer.Write((DateTime)this.date);
-			writer.Write((Int32)this.stamina);
-			writer.Write((Int32)this.playCount);
-			writer.Write((Int32)this.unOwnDia);
-			writer.Write((PDPacketData[])this.changedInventorySlots);
-			writer.Write((PDPacketData[])this.booties);
-			writer.Write((Int64)this.acquiredExp);
-			writer.Write((Int32)this.level);
-			writer.Write((Int64)this.exp);
-			writer.Write((Int64)this.gold);
-			writer.Write((Int64)this.maxGold);
+			writer.Write(this.date);
+			writer.Write(this.stamina);
+			writer.Write(this.playCount);
+			writer.Write(this.unOwnDia);
+			writer.Write(this.changedInventorySlots);
+			writer.Write(this.booties);
+			writer.Write(this.acquiredExp);
+			writer.Write(this.level);
+			writer.Write(this.exp);
+			writer.Write(this.gold);
+			writer.Write(this.maxGold);
 
 		}
 

@@ -21,10 +21,10 @@ namespace ClientCommon
 
             // The four arrays must stay in this order: main gears, mount gears, creature cards,
             // inventory slots.
-            writer.Write((PDPacketData[])this.newHeroMainGears);
-            writer.Write((PDPacketData[])this.newHeroMountGears);
-            writer.Write((PDPacketData[])this.changedHeroCreatureCards);
-            writer.Write((PDPacketData[])this.changedInventorySlots);
+            writer.Write(this.newHeroMainGears);
+            writer.Write(this.newHeroMountGears);
+            writer.Write(this.changedHeroCreatureCards);
+            writer.Write(this.changedInventorySlots);
         }
 
         public override void Deserialize(PacketReader reader)
