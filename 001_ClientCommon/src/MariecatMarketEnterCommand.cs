@@ -32,12 +32,11 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
             // The Guid and PDVector3 use PacketWriter overloads, while rotationY is a 4-byte float
             // read by ReadSingle.
             writer.Write(placeInstanceId);
             writer.Write(position);
-            binaryWriter.Write(rotationY);
+            writer.Write(rotationY);
             writer.Write(heroes);
             writer.Write(objects);
             // The Guid array is read with ReadGuids and must stay last, matching the final read in

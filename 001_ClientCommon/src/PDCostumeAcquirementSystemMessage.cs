@@ -37,13 +37,12 @@ namespace ClientCommon
             // on where this message's own fields start.
             base.Serialize(writer);
 
-            System.IO.BinaryWriter binaryWriter = writer;
-            binaryWriter.Write(nationId);
+            writer.Write(nationId);
             writer.Write(heroId);
             // BinaryWriter writes the string with a length prefix and throws ArgumentNullException
             // on null, so heroName must be set before sending.
-            binaryWriter.Write(heroName);
-            binaryWriter.Write(costumeId);
+            writer.Write(heroName);
+            writer.Write(costumeId);
         }
 
         // PDCostumeAcquirementSystemMessage

@@ -21,11 +21,10 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
             // The Guid uses PacketWriter's overload and is read by ReadGuid. The Int32 status
             // follows it, so the two cannot be reordered on one side only.
             writer.Write(id);
-            binaryWriter.Write(status);
+            writer.Write(status);
         }
 
         // 던전 매칭 팀 파티원 입장 초대

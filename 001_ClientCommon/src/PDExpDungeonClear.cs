@@ -19,12 +19,11 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
             // These are two Int32 values, 8 bytes after the base fields. Deserialize reads them in
             // this same order, so swapping difficulty and count on one side would silently
             // exchange their values.
-            binaryWriter.Write(difficulty);
-            binaryWriter.Write(count);
+            writer.Write(difficulty);
+            writer.Write(count);
         }
 
         // 경험치 던전 클리어

@@ -19,11 +19,10 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
             // id then scheduleId, 8 bytes in all. Both are Int32, so swapping them on one side
             // only would go undetected at read time.
-            binaryWriter.Write(id);
-            binaryWriter.Write(scheduleId);
+            writer.Write(id);
+            writer.Write(scheduleId);
         }
 
         // 출현 제왕 스폰

@@ -23,8 +23,7 @@ namespace ClientCommon
         {
             // Base monster fields come first, and teamId is appended last here.
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
-            binaryWriter.Write(teamId);
+            writer.Write(teamId);
         }
 
         // 길드 아마겟돈 몬스터 인스턴스

@@ -29,13 +29,12 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
-            binaryWriter.Write(resultType);
-            binaryWriter.Write(itemId);
+            writer.Write(resultType);
+            writer.Write(itemId);
             // owned is a one-byte bool between Int32 fields, so the body after base is 13 bytes (4
             // + 4 + 1 + 4). Changing its type moves count.
-            binaryWriter.Write(owned);
-            binaryWriter.Write(count);
+            writer.Write(owned);
+            writer.Write(count);
         }
 
         // 아이템 조합 결과

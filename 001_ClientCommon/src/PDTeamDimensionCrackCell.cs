@@ -29,13 +29,12 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
-            binaryWriter.Write(teamId);
-            binaryWriter.Write(no);
+            writer.Write(teamId);
+            writer.Write(no);
             // The bool takes one byte and the float four, so the fields after base total 13 bytes
             // (4 + 4 + 1 + 4). This must match the ReadBoolean and ReadSingle pair in Deserialize.
-            binaryWriter.Write(isBossMonsterSkillCasting);
-            binaryWriter.Write(bossMonsterSkillHitRemainingTime);
+            writer.Write(isBossMonsterSkillCasting);
+            writer.Write(bossMonsterSkillHitRemainingTime);
         }
 
         // 팀 차원 균열 셀

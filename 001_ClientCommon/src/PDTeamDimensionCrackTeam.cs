@@ -36,10 +36,9 @@ namespace ClientCommon
             base.Serialize(writer);
             // Scalars go through the BinaryWriter view, and the arrays below use PacketWriter's
             // own overloads.
-            System.IO.BinaryWriter binaryWriter = writer;
-            binaryWriter.Write(id);
-            binaryWriter.Write(waveNo);
-            binaryWriter.Write(comboCount);
+            writer.Write(id);
+            writer.Write(waveNo);
+            writer.Write(comboCount);
             // Cells come before members. Deserialize reads the element types in this order, so the
             // arrays cannot be swapped without also swapping the reads.
             writer.Write(cells);

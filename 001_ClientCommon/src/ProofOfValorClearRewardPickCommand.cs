@@ -14,10 +14,9 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
             // pickTurn is the command's only field after the base header, and it is read back as
             // Int32.
-            binaryWriter.Write(pickTurn);
+            writer.Write(pickTurn);
         }
 
         // 용맹의 증명 클리어 보상 선택
@@ -67,10 +66,9 @@ namespace ClientCommon
         public override void Serialize(PacketWriter writer)
         {
             base.Serialize(writer);
-            System.IO.BinaryWriter binaryWriter = writer;
             // unOwnDia and pickedGroupNo are two Int32 values, 8 bytes ahead of the records.
-            binaryWriter.Write(unOwnDia);
-            binaryWriter.Write(pickedGroupNo);
+            writer.Write(unOwnDia);
+            writer.Write(pickedGroupNo);
             // Each single record is read back by ReadPDPacketData with its concrete type, so the
             // three reads must keep this order: main gear, mount gear, creature card.
             writer.Write(newHeroMainGear);

@@ -73,13 +73,12 @@ namespace ClientCommon
         {
             base.Serialize(writer);
 
-            System.IO.BinaryWriter binaryWriter = writer;
             // BinaryWriter has no DateTime overload, so the date goes through PacketWriter and
             // comes back through ReadDateTime.
             writer.Write(date);
-            binaryWriter.Write(stamina);
-            binaryWriter.Write(playCount);
-            binaryWriter.Write(unOwnDia);
+            writer.Write(stamina);
+            writer.Write(playCount);
+            writer.Write(unOwnDia);
             // The slot array sits between the three Int32 counters and the booty. Deserialize
             // reads it at the same point.
             writer.Write(changedInventorySlots);
@@ -88,11 +87,11 @@ namespace ClientCommon
             writer.Write(booty);
             // The tail is 36 bytes: acquiredExp, exp, gold and maxGold are Int64 and level is
             // Int32 (8 + 8 + 8 + 8 + 4).
-            binaryWriter.Write(acquiredExp);
-            binaryWriter.Write(level);
-            binaryWriter.Write(exp);
-            binaryWriter.Write(gold);
-            binaryWriter.Write(maxGold);
+            writer.Write(acquiredExp);
+            writer.Write(level);
+            writer.Write(exp);
+            writer.Write(gold);
+            writer.Write(maxGold);
         }
 
         // 지혜의 신전 심화 소탕
