@@ -26,7 +26,7 @@ namespace ClientCommon
         /// </summary>
         public override int type
         {
-            get { return 2; }
+            get { return kType_CreatureCard; }
         }
 
         public override void Serialize(PacketWriter writer)

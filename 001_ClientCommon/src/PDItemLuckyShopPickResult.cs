@@ -27,7 +27,7 @@ namespace ClientCommon
         /// identified.
         /// </summary>
         public override int type { 
-            get { return 1; }
+            get { return kType_Item; }
         }
 
         public override void Serialize(PacketWriter writer) {
