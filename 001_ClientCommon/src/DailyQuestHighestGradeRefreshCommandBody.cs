@@ -3,7 +3,7 @@ namespace ClientCommon
     /// <summary>
     /// Adds no fields; only what CommandBody writes is on the wire.
     /// </summary>
-    public class DailyQuestHighestGradeRefreshCommandGeBody : CommandBody
+    public class DailyQuestHighestGradeRefreshCommandBody : CommandBody
     {
     }
 }
